@@ -5,6 +5,8 @@ using UnityEngine;
 [Serializable]
 public partial class palat : MonoBehaviour
 {
+	public GameObject explosion;
+
 	public palat()
 	{
 	}

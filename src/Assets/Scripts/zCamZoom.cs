@@ -4,6 +4,12 @@ using UnityEngine;
 [Serializable]
 public partial class zCamZoom : MonoBehaviour
 {
+	public float Camera_ZoomTarget;
+
+	public float Camera_ZoomMinimum;
+
+	public float Camera_ZoomMaximum;
+
 	public zCamZoom()
 	{
 		Camera_ZoomMinimum = 0.5f;
