@@ -19,7 +19,7 @@ public partial class palat : MonoBehaviour
 	{
 	}
 
-	public virtual void OnCollisionEnter2D(Collision2D cox)
+	public virtual void OnCollisionEnter2D(Collision2D collision)
 	{
 		StartCoroutine_Auto(KillSelf());
 	}
