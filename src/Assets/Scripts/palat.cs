@@ -26,7 +26,7 @@ public partial class palat : MonoBehaviour
 
 	public virtual IEnumerator KillSelf()
 	{
-		GameObject gameObject = (GameObject)UnityEngine.Object.Instantiate(explosion, this.transform.position, this.transform.rotation);
+		UnityEngine.Object.Instantiate(explosion, this.transform.position, this.transform.rotation);
 		yield return new WaitForSeconds(1);
 		Application.LoadLevel(Application.loadedLevel);
 	}
