@@ -23,9 +23,9 @@ public partial class zCamZoom : MonoBehaviour
 
 	public virtual void Update()
 	{
-		if (!(Input.GetAxis("Mouse ScrollWheel") >= ((float)0)))
+		if (!(Input.GetAxis("Mouse ScrollWheel") >= 0f))
 		{
-			if (!(Camera_ZoomTarget + 0.5f < ((float)8)))
+			if (!(Camera_ZoomTarget + 0.5f < 8f))
 			{
 				Camera_ZoomTarget = 8f;
 			}
@@ -34,7 +34,7 @@ public partial class zCamZoom : MonoBehaviour
 				Camera_ZoomTarget += 0.5f;
 			}
 		}
-		if (!(Input.GetAxis("Mouse ScrollWheel") <= ((float)0)))
+		if (!(Input.GetAxis("Mouse ScrollWheel") <= 0f))
 		{
 			if (!(Camera_ZoomTarget - 0.5f >= 0.5f))
 			{
